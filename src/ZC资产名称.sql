@@ -1,0 +1,6 @@
+CREATE TABLE ZC资产名称 (
+	ID INTEGER PRIMARY KEY,
+	资产名称 TEXT,
+	规格型号 TEXT,
+	计量单位 TEXT
+);
